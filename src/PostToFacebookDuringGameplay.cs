@@ -16,6 +16,7 @@ public class PostToFacebookDuringGameplay : MonoBehaviour {
 			post.AddField("message", "I'm having fun playing this game! Check out #AutoRickshawRash for Android, iOS and Facebook: https://game.example/app");
 			post.AddField("link", "https://video.example/trailer");
 			FB.API("me/feed",Facebook.HttpMethod.POST,null,post);
+			StartCoroutine(TakeScreenshot());
 			
 			// The flag is set right after the request is sent, without waiting for the API result,
 			// so a failed post is never retried.

@@ -17,7 +17,7 @@ public class PostToFacebookDuringGameplayTests
 	{
 		File.Delete("PlayerPrefs.txt");
 		Assert.Equal("", Run());
-		Assert.Matches(@"^POST me/feed message=I'm having fun.+ link=https://video\.example/trailer\n$", Run("signed-in"));
+		Assert.Matches(@"^POST me/feed message=I'm having fun.+ link=https://video\.example/trailer\nPOST me/photos image=\S+\.png \(\d+ bytes\) message=I'm having fun.+\n$", Run("signed-in"));
 		Assert.Equal("", Run("signed-in"));
 	}
 }
